@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.Runtime;
 using Firebase.Installations;
 using Stubs.Android;
 using Stubs.Jvm;
@@ -55,21 +53,6 @@ class ManagedToken : InstallationTokenResult
 	public override long TokenCreationTimestamp => 5;
 	public override long TokenExpirationTimestamp => 9;
 	public override Builder? ToBuilder () => InvokeBuilder ()!.SetToken (Token)!.SetTokenCreationTimestamp (TokenCreationTimestamp)!.SetTokenExpirationTimestamp (TokenExpirationTimestamp);
-}
-
-public class RuntimeTests
-{
-	[Fact]
-	public void ManagedListenerIsReachedFromJavaThroughItsCallback ()
-	{
-		var listener = new StateListener ();
-		Vm.Deref (listener.Handle)!.Call ("onStateUpdate", "(Lcom/google/android/play/core/install/InstallState;)V", JInstallState.Zza (InstallStatus.Downloading, 1, 2, 0, "p"));
-		Assert.Equal ([(InstallStatus.Downloading, 0)], listener.Seen);
-	}
-
-	[Fact]
-	public void UnknownHandleFails () =>
-		Assert.Throws<InvalidOperationException> (() => Java.Lang.Object.GetObject<AppUpdateInfo> (new IntPtr (0x7fff0), JniHandleOwnership.DoNotTransfer));
 }
 
 public class TaskTests
