@@ -198,7 +198,7 @@ public class FakeAppUpdateManagerTests
 		var (fake, _) = Fake ();
 		fake.SetUpdateAvailable (2, AppUpdateType.Immediate);
 		Assert.False (fake.StartUpdateFlowForResult (Info (fake), AppUpdateType.Flexible, new Activity (), 1));
-		Assert.True (fake.StartUpdateFlowForResult (Info (fake), AppUpdateType.Immediate, new Activity (), 1));
+		Assert.True (fake.StartUpdateFlowForResult (Info (fake), appUpdateType: AppUpdateType.Immediate, activity: new Activity (), requestCode: 7));
 		Assert.True (fake.IsImmediateFlowVisible);
 		fake.UserAcceptsUpdate ();
 		fake.DownloadCompletes ();

@@ -730,7 +730,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 #pragma warning disable 0169
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.play.core.appupdate.testing']/class[@name='FakeAppUpdateManager']/method[@name='startUpdateFlowForResult' and count(parameter)=4 and parameter[1][@type='com.google.android.play.core.appupdate.AppUpdateInfo'] and parameter[2][@type='android.app.Activity'] and parameter[3][@type='com.google.android.play.core.appupdate.AppUpdateOptions'] and parameter[4][@type='int']]"
 		[Register ("startUpdateFlowForResult", "(Lcom/google/android/play/core/appupdate/AppUpdateInfo;Landroid/app/Activity;Lcom/google/android/play/core/appupdate/AppUpdateOptions;I)Z", "")]
-		public unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, global::Android.App.Activity? activity, global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateOptions? options, int appUpdateType)
+		public unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, global::Android.App.Activity? activity, global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateOptions? options, int requestCode)
 		{
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;Landroid/app/Activity;Lcom/google/android/play/core/appupdate/AppUpdateOptions;I)Z";
 			try {
@@ -738,8 +738,8 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
 				__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
 				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				// The update type is a primitive, so it needs no null mapping or KeepAlive.
-				__args [3] = new JniArgumentValue (appUpdateType);
+				// The request code is a primitive, so it needs no null mapping or KeepAlive.
+				__args [3] = new JniArgumentValue (requestCode);
 				// The non-virtual invoke ignores any managed subclass override.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 				return __rm;
@@ -754,7 +754,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 #pragma warning disable 0169
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.play.core.appupdate.testing']/class[@name='FakeAppUpdateManager']/method[@name='startUpdateFlowForResult' and count(parameter)=4 and parameter[1][@type='com.google.android.play.core.appupdate.AppUpdateInfo'] and parameter[2][@type='com.google.android.play.core.common.IntentSenderForResultStarter'] and parameter[3][@type='com.google.android.play.core.appupdate.AppUpdateOptions'] and parameter[4][@type='int']]"
 		[Register ("startUpdateFlowForResult", "(Lcom/google/android/play/core/appupdate/AppUpdateInfo;Lcom/google/android/play/core/common/IntentSenderForResultStarter;Lcom/google/android/play/core/appupdate/AppUpdateOptions;I)Z", "")]
-		public unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, global::Xamarin.Google.Android.Play.Core.Common.IIntentSenderForResultStarter? starter, global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateOptions? options, int appUpdateType)
+		public unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, global::Xamarin.Google.Android.Play.Core.Common.IIntentSenderForResultStarter? starter, global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateOptions? options, int requestCode)
 		{
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;Lcom/google/android/play/core/common/IntentSenderForResultStarter;Lcom/google/android/play/core/appupdate/AppUpdateOptions;I)Z";
 			try {
@@ -762,7 +762,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
 				__args [1] = new JniArgumentValue ((starter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) starter).Handle);
 				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-				__args [3] = new JniArgumentValue (appUpdateType);
+				__args [3] = new JniArgumentValue (requestCode);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -774,8 +774,8 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Cached delegate for the request-code overload that takes an Activity. The JNI signature
-		/// puts the request code second.
+		/// Cached delegate for the update-type overload that takes an Activity. The JNI signature
+		/// puts the update type second.
 		/// </summary>
 		static Delegate? cb_startUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILandroid_app_Activity_I;
 #pragma warning disable 0169
@@ -787,32 +787,32 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 		}
 
 		/// <summary>
-		/// The parameter order follows the Java descriptor: info, request code, activity, type.
+		/// The parameter order follows the Java descriptor: info, update type, activity, request code.
 		/// Swapping the integers would go unnoticed by the compiler.
 		/// </summary>
-		static bool n_StartUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILandroid_app_Activity_I (IntPtr jnienv, IntPtr native__this, IntPtr native_appUpdateInfo, int requestCode, IntPtr native_activity, int appUpdateType)
+		static bool n_StartUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILandroid_app_Activity_I (IntPtr jnienv, IntPtr native__this, IntPtr native_appUpdateInfo, int appUpdateType, IntPtr native_activity, int requestCode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Xamarin.Google.Android.Play.Core.AppUpdate.Testing.FakeAppUpdateManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var appUpdateInfo = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo> (native_appUpdateInfo, JniHandleOwnership.DoNotTransfer);
 			var activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.StartUpdateFlowForResult (appUpdateInfo, requestCode, activity, appUpdateType);
+			bool __ret = __this.StartUpdateFlowForResult (appUpdateInfo, appUpdateType, activity, requestCode);
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.play.core.appupdate.testing']/class[@name='FakeAppUpdateManager']/method[@name='startUpdateFlowForResult' and count(parameter)=4 and parameter[1][@type='com.google.android.play.core.appupdate.AppUpdateInfo'] and parameter[2][@type='int'] and parameter[3][@type='android.app.Activity'] and parameter[4][@type='int']]"
 		[Register ("startUpdateFlowForResult", "(Lcom/google/android/play/core/appupdate/AppUpdateInfo;ILandroid/app/Activity;I)Z", "GetStartUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILandroid_app_Activity_IHandler")]
-		public virtual unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, int requestCode, global::Android.App.Activity? activity, int appUpdateType)
+		public virtual unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, int appUpdateType, global::Android.App.Activity? activity, int requestCode)
 		{
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;ILandroid/app/Activity;I)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
-				// The request code sits between the two references, as in the descriptor (L I L
+				// The update type sits between the two references, as in the descriptor (L I L
 				// I).
-				__args [1] = new JniArgumentValue (requestCode);
+				__args [1] = new JniArgumentValue (appUpdateType);
 				__args [2] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-				__args [3] = new JniArgumentValue (appUpdateType);
+				__args [3] = new JniArgumentValue (requestCode);
 				// A virtual invoke, unlike the non-virtual options overloads above.
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
@@ -823,7 +823,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 		}
 
 		/// <summary>
-		/// Cached delegate for the request-code overload that takes an
+		/// Cached delegate for the update-type overload that takes an
 		/// IntentSenderForResultStarter.
 		/// </summary>
 		static Delegate? cb_startUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILcom_google_android_play_core_common_IntentSenderForResultStarter_I;
@@ -838,27 +838,27 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 		/// <summary>
 		/// Same layout as the Activity bridge, but the third argument is a starter interface.
 		/// </summary>
-		static bool n_StartUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILcom_google_android_play_core_common_IntentSenderForResultStarter_I (IntPtr jnienv, IntPtr native__this, IntPtr native_appUpdateInfo, int requestCode, IntPtr native_starter, int appUpdateType)
+		static bool n_StartUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILcom_google_android_play_core_common_IntentSenderForResultStarter_I (IntPtr jnienv, IntPtr native__this, IntPtr native_appUpdateInfo, int appUpdateType, IntPtr native_starter, int requestCode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Xamarin.Google.Android.Play.Core.AppUpdate.Testing.FakeAppUpdateManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var appUpdateInfo = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo> (native_appUpdateInfo, JniHandleOwnership.DoNotTransfer);
 			var starter = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.Common.IIntentSenderForResultStarter> (native_starter, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.StartUpdateFlowForResult (appUpdateInfo, requestCode, starter, appUpdateType);
+			bool __ret = __this.StartUpdateFlowForResult (appUpdateInfo, appUpdateType, starter, requestCode);
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.play.core.appupdate.testing']/class[@name='FakeAppUpdateManager']/method[@name='startUpdateFlowForResult' and count(parameter)=4 and parameter[1][@type='com.google.android.play.core.appupdate.AppUpdateInfo'] and parameter[2][@type='int'] and parameter[3][@type='com.google.android.play.core.common.IntentSenderForResultStarter'] and parameter[4][@type='int']]"
 		[Register ("startUpdateFlowForResult", "(Lcom/google/android/play/core/appupdate/AppUpdateInfo;ILcom/google/android/play/core/common/IntentSenderForResultStarter;I)Z", "GetStartUpdateFlowForResult_Lcom_google_android_play_core_appupdate_AppUpdateInfo_ILcom_google_android_play_core_common_IntentSenderForResultStarter_IHandler")]
-		public virtual unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, int requestCode, global::Xamarin.Google.Android.Play.Core.Common.IIntentSenderForResultStarter? starter, int appUpdateType)
+		public virtual unsafe bool StartUpdateFlowForResult (global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo? appUpdateInfo, int appUpdateType, global::Xamarin.Google.Android.Play.Core.Common.IIntentSenderForResultStarter? starter, int requestCode)
 		{
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;ILcom/google/android/play/core/common/IntentSenderForResultStarter;I)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
-				__args [1] = new JniArgumentValue (requestCode);
+				__args [1] = new JniArgumentValue (appUpdateType);
 				__args [2] = new JniArgumentValue ((starter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) starter).Handle);
-				__args [3] = new JniArgumentValue (appUpdateType);
+				__args [3] = new JniArgumentValue (requestCode);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
