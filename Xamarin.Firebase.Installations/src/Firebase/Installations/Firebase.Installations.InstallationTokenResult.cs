@@ -39,9 +39,9 @@ namespace Firebase.Installations {
 
 		/// <summary>
 		/// The class name string must equal the Register name; every method lookup through _members
-		/// resolves against it. It hides the base class field with new.
+		/// resolves against it.
 		/// </summary>
-		static new readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/installations/InstallationTokenResult", typeof (InstallationTokenResult));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/installations/InstallationTokenResult", typeof (InstallationTokenResult));
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
@@ -68,7 +68,7 @@ namespace Firebase.Installations {
 		{
 			// A nonzero handle means the Java object already exists and is activating this peer,
 			// so creating another would orphan it.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -99,9 +99,8 @@ namespace Firebase.Installations {
 		{
 			// Java owns native__this for the call, so DoNotTransfer; NewString hands Java a fresh
 			// local reference to own.
-			var del = global::Java.Lang.Object.GetObject<InstallationTokenResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Token;
-			var __rm = JNIEnv.NewString (del);
-			return __rm;
+			var token = global::Java.Lang.Object.GetObject<InstallationTokenResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Token;
+			return JNIEnv.NewString (token);
 		}
 
 		static Delegate? cb_getTokenCreationTimestamp;
@@ -157,10 +156,9 @@ namespace Firebase.Installations {
 
 		static IntPtr n_ToBuilder (IntPtr jnienv, IntPtr native__this)
 		{
-			var del = global::Java.Lang.Object.GetObject<InstallationTokenResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ToBuilder ();
+			var builder = global::Java.Lang.Object.GetObject<InstallationTokenResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ToBuilder ();
 			// A new local reference for Java to own; the managed builder keeps its own.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (del);
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (builder);
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.installations']/class[@name='InstallationTokenResult.Builder']"
@@ -191,7 +189,7 @@ namespace Firebase.Installations {
 			/// The dollar sign is how JNI names the nested Builder class; it must match the
 			/// Register name.
 			/// </summary>
-			static new readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/installations/InstallationTokenResult$Builder", typeof (Builder));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/installations/InstallationTokenResult$Builder", typeof (Builder));
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 				get { return _members; }
@@ -216,7 +214,7 @@ namespace Firebase.Installations {
 			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skip creation when the Java side already made the object.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				try {
@@ -238,9 +236,8 @@ namespace Firebase.Installations {
 
 			static IntPtr n_Build (IntPtr jnienv, IntPtr native__this)
 			{
-				var del = global::Java.Lang.Object.GetObject<Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Build ();
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (del);
-				return __ret;
+				var result = global::Java.Lang.Object.GetObject<Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Build ();
+				return JNIEnv.ToLocalJniHandle (result);
 			}
 
 			static Delegate? cb_setToken_Ljava_lang_String_;
@@ -257,8 +254,7 @@ namespace Firebase.Installations {
 				// DoNotTransfer: the argument reference belongs to the Java caller and must
 				// outlive this call.
 				var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-				var __ret = JNIEnv.ToLocalJniHandle (__this.SetToken (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetToken (p0));
 			}
 
 			static Delegate? cb_setTokenCreationTimestamp_J;
@@ -273,8 +269,7 @@ namespace Firebase.Installations {
 			{
 				var __this = global::Java.Lang.Object.GetObject<Firebase.Installations.InstallationTokenResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// The result is converted to a new local reference that Java receives and owns.
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTokenCreationTimestamp (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTokenCreationTimestamp (p0));
 			}
 
 			static Delegate? cb_setTokenExpirationTimestamp_J;
@@ -288,8 +283,7 @@ namespace Firebase.Installations {
 			static IntPtr n_SetTokenExpirationTimestamp_J (IntPtr jnienv, IntPtr native__this, long p0)
 			{
 				var __this = global::Java.Lang.Object.GetObject<Firebase.Installations.InstallationTokenResult.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTokenExpirationTimestamp (p0));
-				return __ret;
+				return JNIEnv.ToLocalJniHandle (__this.SetTokenExpirationTimestamp (p0));
 			}
 
 		}
