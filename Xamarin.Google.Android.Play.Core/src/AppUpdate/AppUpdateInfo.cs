@@ -169,7 +169,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null options object is sent as a zero handle, and Java decides how to treat
 				// it.
-				__args [0] = new JniArgumentValue (appUpdateOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateOptions).Handle);
+				__args [0] = new JniArgumentValue (appUpdateOptions == null ? IntPtr.Zero : appUpdateOptions.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -346,16 +346,16 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 				__args [3] = new JniArgumentValue (p3);
 				// Nullable reference arguments are passed as zero handles rather than being
 				// rejected.
-				__args [4] = new JniArgumentValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+				__args [4] = new JniArgumentValue (p4 == null ? IntPtr.Zero : p4.Handle);
 				__args [5] = new JniArgumentValue (p5);
 				__args [6] = new JniArgumentValue (p6);
 				__args [7] = new JniArgumentValue (p7);
 				__args [8] = new JniArgumentValue (p8);
 				__args [9] = new JniArgumentValue (p9);
-				__args [10] = new JniArgumentValue (p10 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p10).Handle);
-				__args [11] = new JniArgumentValue (p11 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p11).Handle);
-				__args [12] = new JniArgumentValue (p12 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p12).Handle);
-				__args [13] = new JniArgumentValue (p13 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p13).Handle);
+				__args [10] = new JniArgumentValue (p10 == null ? IntPtr.Zero : p10.Handle);
+				__args [11] = new JniArgumentValue (p11 == null ? IntPtr.Zero : p11.Handle);
+				__args [12] = new JniArgumentValue (p12 == null ? IntPtr.Zero : p12.Handle);
+				__args [13] = new JniArgumentValue (p13 == null ? IntPtr.Zero : p13.Handle);
 				// Static call, so no instance is given; the full signature string must match the
 				// Java method exactly.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("zzb.(Ljava/lang/String;IIILjava/lang/Integer;IJJJJLandroid/app/PendingIntent;Landroid/app/PendingIntent;Landroid/app/PendingIntent;Landroid/app/PendingIntent;)Lcom/google/android/play/core/appupdate/AppUpdateInfo;", __args);

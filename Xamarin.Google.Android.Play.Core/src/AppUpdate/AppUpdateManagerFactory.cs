@@ -58,7 +58,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed as a zero handle; no managed check rejects it first, so
 				// Java decides what happens.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Landroid/content/Context;)Lcom/google/android/play/core/appupdate/AppUpdateManager;", __args);
 				// The Java result is wrapped as the interface type, and TransferLocalRef gives the
 				// local reference to that wrapper.

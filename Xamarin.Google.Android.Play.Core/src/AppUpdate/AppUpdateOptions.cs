@@ -55,10 +55,10 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 				// StartCreateInstance is given the runtime type rather than AppUpdateOptions, so a
 				// managed subclass gets its own Java counterpart; the handle must be set before
 				// FinishCreateInstance runs the Java constructor against this peer.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the new local reference to this object, which then owns
 				// it; the caller must not release it.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -193,8 +193,8 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 
 				try {
 
-					var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-					SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}

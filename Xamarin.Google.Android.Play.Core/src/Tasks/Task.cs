@@ -587,7 +587,7 @@ namespace Xamarin.Google.Android.Play.Core.Tasks {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Class is sent as a Java null. Otherwise its handle is passed on.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// Makes a virtual call to the Java getResult(Class) with the class argument.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The result is wrapped as an untyped Java.Lang.Object that takes ownership of the

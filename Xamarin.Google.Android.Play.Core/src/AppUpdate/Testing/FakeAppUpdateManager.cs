@@ -57,7 +57,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 
 			// A handle is already set when the runtime builds this object around an existing Java
 			// instance. Creating a second Java object would orphan the first one.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -65,10 +65,10 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				// call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Context is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// Passing the runtime type lets a managed subclass get an instance of its own
 				// generated Java class instead of the base Java class.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The handle must be set before FinishCreateInstance runs, because that step and
 				// any callback during construction need this.Handle. The new local reference is
 				// handed to the wrapper, which takes ownership of it.
@@ -529,7 +529,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Integer is passed to Java as a null reference.
-				__args [0] = new JniArgumentValue ((clientVersionStaleness == null) ? IntPtr.Zero : ((global::Java.Lang.Object) clientVersionStaleness).Handle);
+				__args [0] = new JniArgumentValue ((clientVersionStaleness == null) ? IntPtr.Zero : clientVersionStaleness.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (clientVersionStaleness);
@@ -710,9 +710,9 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// Each null argument is passed as a null Java reference.
-				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
-				__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : appUpdateInfo.Handle);
+				__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
+				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 				// A non-virtual invoke always runs the Java implementation of this class, even
 				// from a managed subclass.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
@@ -735,9 +735,9 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;Landroid/app/Activity;Lcom/google/android/play/core/appupdate/AppUpdateOptions;I)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
-				__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
-				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : appUpdateInfo.Handle);
+				__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
+				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 				// The request code is a primitive, so it needs no null mapping or KeepAlive.
 				__args [3] = new JniArgumentValue (requestCode);
 				// The non-virtual invoke ignores any managed subclass override.
@@ -759,9 +759,9 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;Lcom/google/android/play/core/common/IntentSenderForResultStarter;Lcom/google/android/play/core/appupdate/AppUpdateOptions;I)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
+				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : appUpdateInfo.Handle);
 				__args [1] = new JniArgumentValue ((starter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) starter).Handle);
-				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 				__args [3] = new JniArgumentValue (requestCode);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 				return __rm;
@@ -807,11 +807,11 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;ILandroid/app/Activity;I)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
+				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : appUpdateInfo.Handle);
 				// The update type sits between the two references, as in the descriptor (L I L
 				// I).
 				__args [1] = new JniArgumentValue (appUpdateType);
-				__args [2] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+				__args [2] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				__args [3] = new JniArgumentValue (requestCode);
 				// A virtual invoke, unlike the non-virtual options overloads above.
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
@@ -855,7 +855,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			const string __id = "startUpdateFlowForResult.(Lcom/google/android/play/core/appupdate/AppUpdateInfo;ILcom/google/android/play/core/common/IntentSenderForResultStarter;I)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) appUpdateInfo).Handle);
+				__args [0] = new JniArgumentValue ((appUpdateInfo == null) ? IntPtr.Zero : appUpdateInfo.Handle);
 				__args [1] = new JniArgumentValue (appUpdateType);
 				__args [2] = new JniArgumentValue ((starter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) starter).Handle);
 				__args [3] = new JniArgumentValue (requestCode);
