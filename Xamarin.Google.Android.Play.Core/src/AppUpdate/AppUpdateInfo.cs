@@ -170,8 +170,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 				// A null options object is sent as a zero handle, and Java decides how to treat
 				// it.
 				__args [0] = new JniArgumentValue (appUpdateOptions == null ? IntPtr.Zero : appUpdateOptions.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed options wrapper reachable until the Java call returns, so its
 				// finalizer cannot release the handle in args[0] while Java is still using it.
@@ -194,8 +193,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 			// Borrowed reference, as with "this"; a zero handle yields null despite the
 			// null-forgiving operator.
 			var appUpdateOptions = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateOptions> (native_appUpdateOptions, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsUpdateTypeAllowed (appUpdateOptions);
-			return __ret;
+			return __this.IsUpdateTypeAllowed (appUpdateOptions);
 		}
 #pragma warning restore 0169
 
@@ -207,8 +205,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 			// A single primitive argument needs no cleanup, so this overload has no try/finally.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (updateType);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		static Delegate? cb_isUpdateTypeAllowed_I;
@@ -223,8 +220,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 		static bool n_IsUpdateTypeAllowed_I (IntPtr jnienv, IntPtr native__this, int updateType)
 		{
 			var __this = global::Java.Lang.Object.GetObject<AppUpdateInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsUpdateTypeAllowed (updateType);
-			return __ret;
+			return __this.IsUpdateTypeAllowed (updateType);
 		}
 #pragma warning restore 0169
 

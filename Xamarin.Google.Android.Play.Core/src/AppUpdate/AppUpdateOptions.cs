@@ -356,8 +356,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 			const string __id = "allowAssetPackDeletion.()Z";
 			try {
 				// Primitive results need no handle conversion; the value is returned as is.
-				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -367,8 +366,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate
 		{
 			const string __id = "appUpdateType.()I";
 			try {
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			} finally {
 			}
 		}

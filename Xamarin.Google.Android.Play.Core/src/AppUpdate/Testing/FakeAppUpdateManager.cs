@@ -167,8 +167,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				const string __id = "isConfirmationDialogVisible.()Z";
 
 				// A virtual invoke keeps subclass overrides in effect.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -200,8 +199,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			get {
 				const string __id = "isImmediateFlowVisible.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -234,8 +232,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			get {
 				const string __id = "isInstallSplashScreenVisible.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -741,8 +738,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				// The request code is a primitive, so it needs no null mapping or KeepAlive.
 				__args [3] = new JniArgumentValue (requestCode);
 				// The non-virtual invoke ignores any managed subclass override.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (appUpdateInfo);
 				global::System.GC.KeepAlive (activity);
@@ -763,8 +759,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				__args [1] = new JniArgumentValue ((starter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) starter).Handle);
 				__args [2] = new JniArgumentValue ((options == null) ? IntPtr.Zero : options.Handle);
 				__args [3] = new JniArgumentValue (requestCode);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (appUpdateInfo);
 				global::System.GC.KeepAlive (starter);
@@ -795,8 +790,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			var __this = global::Java.Lang.Object.GetObject<Xamarin.Google.Android.Play.Core.AppUpdate.Testing.FakeAppUpdateManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var appUpdateInfo = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo> (native_appUpdateInfo, JniHandleOwnership.DoNotTransfer);
 			var activity = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_activity, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.StartUpdateFlowForResult (appUpdateInfo, appUpdateType, activity, requestCode);
-			return __ret;
+			return __this.StartUpdateFlowForResult (appUpdateInfo, appUpdateType, activity, requestCode);
 		}
 #pragma warning restore 0169
 
@@ -814,8 +808,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				__args [2] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 				__args [3] = new JniArgumentValue (requestCode);
 				// A virtual invoke, unlike the non-virtual options overloads above.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (appUpdateInfo);
 				global::System.GC.KeepAlive (activity);
@@ -843,8 +836,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 			var __this = global::Java.Lang.Object.GetObject<Xamarin.Google.Android.Play.Core.AppUpdate.Testing.FakeAppUpdateManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var appUpdateInfo = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.AppUpdate.AppUpdateInfo> (native_appUpdateInfo, JniHandleOwnership.DoNotTransfer);
 			var starter = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Android.Play.Core.Common.IIntentSenderForResultStarter> (native_starter, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.StartUpdateFlowForResult (appUpdateInfo, appUpdateType, starter, requestCode);
-			return __ret;
+			return __this.StartUpdateFlowForResult (appUpdateInfo, appUpdateType, starter, requestCode);
 		}
 #pragma warning restore 0169
 
@@ -859,8 +851,7 @@ namespace Xamarin.Google.Android.Play.Core.AppUpdate.Testing
 				__args [1] = new JniArgumentValue (appUpdateType);
 				__args [2] = new JniArgumentValue ((starter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) starter).Handle);
 				__args [3] = new JniArgumentValue (requestCode);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (appUpdateInfo);
 				global::System.GC.KeepAlive (starter);
