@@ -9,7 +9,6 @@
  * interface member, and convert any result back to a JNI handle.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 

@@ -9,7 +9,6 @@
  * it returns.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 

@@ -5,7 +5,6 @@
  * package name is converted from a Java string.
  */
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Android.Runtime;
 using Java.Interop;
 
