@@ -126,7 +126,7 @@ public class AppUpdateTests
 		Assert.True (manager.StartUpdateFlowForResult (Info (manager), starter, AppUpdateOptions.NewBuilder (AppUpdateType.Immediate).Build (), 12));
 		Assert.Equal (11, Vm.Deref<JActivity> (activity.Handle).Requests [0].RequestCode);
 		Assert.Equal ([12], starter.RequestCodes);
-		var none = Vm.Wrap<AppUpdateInfo> (JAppUpdateInfo.For ("test.flow", 0, false, 0));
+		var none = Vm.Wrap<AppUpdateInfo> (JAppUpdateInfo.For ("test.flow", 0, false, InstallStatus.Unknown));
 		Assert.False (manager.StartUpdateFlowForResult (none, AppUpdateType.Flexible, starter, 13));
 		Assert.Equal ([12], starter.RequestCodes);
 	}
@@ -143,7 +143,7 @@ public class AppUpdateTests
 	[Fact]
 	public void ManagedOptionsAreAskedFromJava ()
 	{
-		var info = AppUpdateInfo.Zzb ("z", 9, UpdateAvailability.UpdateAvailable, 0, new Java.Lang.Integer (4), 3, 1, 2, 0, 0, null, Vm.Wrap<PendingIntent> (new JPendingIntent ("f")), null, null);
+		var info = AppUpdateInfo.Zzb ("z", 9, UpdateAvailability.UpdateAvailable, InstallStatus.Unknown, new Java.Lang.Integer (4), 3, 1, 2, 0, 0, null, Vm.Wrap<PendingIntent> (new JPendingIntent ("f")), null, null);
 		var options = new ImmediateOptions ();
 		Assert.False (info.IsUpdateTypeAllowed (options));
 		Assert.Equal (1, options.Asked);
@@ -189,7 +189,7 @@ public class FakeAppUpdateManagerTests
 		fake.CompleteUpdate ();
 		Assert.False (fake.IsInstallSplashScreenVisible);
 		fake.InstallCompletes ();
-		Assert.Equal ([1, 2, 11, 3, 4], listener.Seen.ConvertAll (s => s.Status));
+		Assert.Equal ([InstallStatus.Pending, InstallStatus.Downloading, InstallStatus.Downloaded, InstallStatus.Installing, InstallStatus.Installed], listener.Seen.ConvertAll (s => s.Status));
 	}
 
 	[Fact]
@@ -221,7 +221,7 @@ public class FakeAppUpdateManagerTests
 		fake.UserAcceptsUpdate ();
 		fake.UnregisterListener (listener);
 		fake.UserCancelsDownload ();
-		Assert.Equal ([6, 1], listener.Seen.ConvertAll (s => s.Status));
+		Assert.Equal ([InstallStatus.Canceled, InstallStatus.Pending], listener.Seen.ConvertAll (s => s.Status));
 		Assert.Null (fake.TypeForUpdateInProgress);
 	}
 
