@@ -173,8 +173,8 @@ namespace Xamarin.Google.Android.Play.Core.Install
 			// GetType() passes the runtime subclass, so the Java object created matches the
 			// subclass rather than the abstract base. SetHandle must run before
 			// FinishCreateInstance so that the constructor call finds its target.
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
-			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
 

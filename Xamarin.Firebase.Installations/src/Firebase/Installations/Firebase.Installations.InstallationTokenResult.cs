@@ -75,11 +75,11 @@ namespace Firebase.Installations {
 
 				// GetType() rather than this class lets a managed subclass start its own Java
 				// class.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 				// The handle must be set before FinishCreateInstance, which runs the Java
 				// constructor on it. TransferLocalRef lets this peer replace the local reference
 				// with its own.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -219,8 +219,8 @@ namespace Firebase.Installations {
 
 				try {
 
-					JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
